@@ -1,0 +1,16 @@
+using ICU4N.Impl;
+using ICU4N.Util;
+
+namespace ICU4N.Impl
+{
+    public class ICURegionDataTables : LocaleDisplayNamesImpl.ICUDataTables
+    {
+        /// <summary>
+        /// Points the inherited display-name lookup at the bundled region resource path.
+        /// </summary>
+        public ICURegionDataTables()
+            : base("Impl/Data/icudt60b/region")
+        {
+        }
+    }
+}
