@@ -1,5 +1,4 @@
 using ICU4N.Impl;
-using ICU4N.Util;
 
 namespace ICU4N.Impl
 {
