@@ -7,4 +7,7 @@ public class DataTablesTests
 {
     [Fact]
     public void LanguageNames() => Assert.Equal("Französisch", new ICULangDataTables().Get("de", "fr"));
+
+    [Fact]
+    public void RegionNames() => Assert.Equal("Canada", new ICURegionDataTables().Get("en", "CA"));
 }
