@@ -1,5 +1,3 @@
-using ICU4N.Impl;
-
 namespace ICU4N.Impl
 {
     public class ICURegionDataTables : LocaleDisplayNamesImpl.ICUDataTables
